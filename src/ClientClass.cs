@@ -107,9 +107,8 @@ namespace CusMarke
         {
             if (listView1.FocusedItem != null)
             {
-                // The item's Name is stored on its first subitem, so this yields the row ID set in
-                // LoadListview.
-                txtClientClass.Tag = listView1.FocusedItem.SubItems[0].Name;
+                // The item's Name yields the row ID set in LoadListview.
+                txtClientClass.Tag = listView1.FocusedItem.Name;
                 txtClientClass.Text = listView1.FocusedItem.SubItems[1].Text;
                 label1.Text = "更新分类";
             }
@@ -121,7 +120,7 @@ namespace CusMarke
             {
                 if (MessageBox.Show("是否删除？", "",MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string sql = "DELETE FROM [tb_ClientClass]  WHERE ID=" + listView1.FocusedItem.SubItems[0].Name;
+                    string sql = "DELETE FROM [tb_ClientClass]  WHERE ID=" + listView1.FocusedItem.Name;
                     if (sqlHelperACE.ExecuteNonQuery(sql) > 0)
                     {
                         // The row leaves the list only when the database reports a deleted row.

@@ -376,9 +376,8 @@ namespace CusMarke
 
             }
 
-            // ListViewItem.Name is stored on the first subitem, so this reads the record ID that
-            // was set when the list was filled.
-            int ID = Convert.ToInt32(this.ListView1.FocusedItem.SubItems[0].Name);
+            // ListViewItem.Name holds the record ID that was set when the list was filled.
+            int ID = Convert.ToInt32(this.ListView1.FocusedItem.Name);
 
 
             int ClientClassID = Convert.ToInt32((sender as ToolStripMenuItem).Tag);
@@ -429,7 +428,7 @@ namespace CusMarke
             addqiye.Owner = this;
             // Opens the record form in edit mode for this ID. The form is modeless, and this list
             // is not reloaded here.
-            addqiye.EditID = Convert.ToInt32(this.ListView1.FocusedItem.SubItems[0].Name);
+            addqiye.EditID = Convert.ToInt32(this.ListView1.FocusedItem.Name);
             addqiye.strType = "Edit";
             addqiye.Show();
         }
@@ -866,7 +865,7 @@ namespace CusMarke
 
             AddQiyeML addqiye = new AddQiyeML();
             addqiye.Owner = this;
-            addqiye.EditID = Convert.ToInt32(this.ListView1.FocusedItem.SubItems[0].Name);
+            addqiye.EditID = Convert.ToInt32(this.ListView1.FocusedItem.Name);
             // Same form, opened in view mode for the focused record.
             addqiye.strType = "CustManagShow";
             addqiye.Show();
@@ -903,7 +902,7 @@ namespace CusMarke
 
             }
 
-            int ID = Convert.ToInt32(this.ListView1.FocusedItem.SubItems[0].Name);
+            int ID = Convert.ToInt32(this.ListView1.FocusedItem.Name);
 
 
             int ClientClassID = Convert.ToInt32((sender as ToolStripMenuItem).Tag);

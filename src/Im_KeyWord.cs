@@ -6,7 +6,6 @@ using System.Data;
 
 
 using System.Windows.Forms;
-using Tool;
 
 namespace CusMarke
 {
@@ -84,7 +83,7 @@ namespace CusMarke
             for (int m = 0; m < rowscount; m++)
             {
                 // The item Name holds the row ID so rows can be found with Items[id] and read back
-                // through SubItems[0].Name.
+                // through Name.
                 lvi = new ListViewItem(); lvi.Text = m_dtKey.Rows[m]["ID"].ToString(); lvi.Name = m_dtKey.Rows[m]["ID"].ToString();
                 listView1.Items.Add(lvi);
                 lvs = new ListViewItem.ListViewSubItem();
@@ -163,7 +162,7 @@ namespace CusMarke
             if (listView1.FocusedItem == null) { return; }
             label3.Text = "更新关键词";
             // Index 1 of SubItems is the keyword column, matching the column order set in Load.
-            textBox2.Tag = listView1.FocusedItem.SubItems[0].Name;
+            textBox2.Tag = listView1.FocusedItem.Name;
             textBox2.Text = listView1.FocusedItem.SubItems[1].Text;
         }
 
@@ -179,7 +178,7 @@ namespace CusMarke
             {
                 if (MessageBox.Show("是否删除？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    int iid = Convert.ToInt32(listView1.FocusedItem.SubItems[0].Name);
+                    int iid = Convert.ToInt32(listView1.FocusedItem.Name);
                     {
                         // State is read again from the database instead of the list, so a keyword
                         // that gathered records after the list was filled is still refused.
@@ -191,7 +190,7 @@ namespace CusMarke
                             // Only a State of zero or below may be deleted.
                             if (Convert.ToInt32(dt.Rows[0][0]) <= 0)
                             {
-                                sqlString1 = "DELETE FROM [tb_KeyWord]  WHERE ID=" + listView1.FocusedItem.SubItems[0].Name;
+                                sqlString1 = "DELETE FROM [tb_KeyWord]  WHERE ID=" + listView1.FocusedItem.Name;
 
                                 if (sqlHelperACE.ExecuteNonQuery(sqlString1) > 0)
                                 {

@@ -137,7 +137,7 @@ namespace CusMarke.Email
             { return; }
             EditEmail frm = new EditEmail();
             frm.m_strFrmType = "Edit";
-            frm.m_intEditID = Convert.ToInt32(listView1.FocusedItem.SubItems[0].Name);
+            frm.m_intEditID = Convert.ToInt32(listView1.FocusedItem.Name);
             frm.Owner = this;
             frm.Show();  
         }
@@ -152,7 +152,7 @@ namespace CusMarke.Email
             {
                 if (MessageBox.Show("是否删除？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string sql = "DELETE FROM [tb_Email]  WHERE ID=" + ToSqlId(listView1.FocusedItem.SubItems[0].Name);
+                    string sql = "DELETE FROM [tb_Email]  WHERE ID=" + ToSqlId(listView1.FocusedItem.Name);
                     // The row leaves the list only after the database reports that a row was
                     // deleted.
                     if (sqlHelperACE.ExecuteNonQuery(sql) > 0)
@@ -190,10 +190,10 @@ namespace CusMarke.Email
                         listView1.Items[i].SubItems[3].Text = "否";
                     }
 
-                    sql = "UPDATE [tb_Email] SET EDefault=1 where  ID=" + ToSqlId(listView1.FocusedItem.SubItems[0].Name);
+                    sql = "UPDATE [tb_Email] SET EDefault=1 where  ID=" + ToSqlId(listView1.FocusedItem.Name);
                     if (sqlHelperACE.ExecuteNonQuery(sql) > 0)
                     {
-                        listView1.Items[listView1.FocusedItem.SubItems[0].Name].SubItems[3].Text = "是";
+                        listView1.Items[listView1.FocusedItem.Name].SubItems[3].Text = "是";
                         MessageBox.Show("默认账号设置成功！");
                     }                    
                 }
@@ -221,12 +221,12 @@ namespace CusMarke.Email
             {
                 if (MessageBox.Show("是否设置随机标记？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string sql = "UPDATE [tb_Email] SET RandomMark=1 where  ID=" + ToSqlId(listView1.FocusedItem.SubItems[0].Name);
+                    string sql = "UPDATE [tb_Email] SET RandomMark=1 where  ID=" + ToSqlId(listView1.FocusedItem.Name);
                     if (sqlHelperACE.ExecuteNonQuery(sql) > 0)
                     {
                        
                         MessageBox.Show("随机标记设置成功！");
-                        listView1.Items[listView1.FocusedItem.SubItems[0].Name].SubItems[4].Text = "是";
+                        listView1.Items[listView1.FocusedItem.Name].SubItems[4].Text = "是";
                     }
                 }
             }
@@ -270,11 +270,11 @@ namespace CusMarke.Email
             {
                 if (MessageBox.Show("是否设置随机标记？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string sql = "UPDATE [tb_Email] SET RandomMark=0 where  ID=" + ToSqlId(listView1.FocusedItem.SubItems[0].Name);
+                    string sql = "UPDATE [tb_Email] SET RandomMark=0 where  ID=" + ToSqlId(listView1.FocusedItem.Name);
                     if (sqlHelperACE.ExecuteNonQuery(sql) > 0)
                     {
                         MessageBox.Show("随机标记取消成功！");
-                        listView1.Items[listView1.FocusedItem.SubItems[0].Name].SubItems[4].Text = "否";
+                        listView1.Items[listView1.FocusedItem.Name].SubItems[4].Text = "否";
                     }
                 }
             }

@@ -33,8 +33,10 @@ namespace CusMarke.GSM_SM
             System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode("（未知）13900000002", new System.Windows.Forms.TreeNode[] {
             treeNode4,
             treeNode5});
+            this.components = new System.ComponentModel.Container();
             this.lalTitle = new System.Windows.Forms.Label();
             this.treeView1 = new System.Windows.Forms.TreeView();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // lalTitle
@@ -71,6 +73,11 @@ namespace CusMarke.GSM_SM
             this.treeView1.Size = new System.Drawing.Size(186, 195);
             this.treeView1.TabIndex = 24;
             // 
+            // timer1
+            // 
+            this.timer1.Enabled = true;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
             // CallUplishi
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -92,6 +99,7 @@ namespace CusMarke.GSM_SM
         #endregion
         private System.Windows.Forms.Label lalTitle;
         private System.Windows.Forms.TreeView treeView1;
+        private System.Windows.Forms.Timer timer1;
         private System.ComponentModel.IContainer components = null;
     }
 }

@@ -100,9 +100,14 @@ namespace CusMarke.GSM_SM
         }
         #endregion
 
+        /// <summary>
+        /// 窗体隐藏前的高度
+        /// </summary>
+        private int m_intHeight = 0;
+
         private void timer1_Tick(object sender, EventArgs e)
         {
-
+            hide_show(this, ref m_intHeight, timer1);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using CATI.Common;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using System.Management;
