@@ -54,7 +54,8 @@ namespace CusMarke.Tests
         }
 
         /// <summary>
-        /// Runs action, answering every message box it shows; returns their texts in order.
+        /// Runs action, answering every question box it shows with answer and every notice with OK;
+        /// returns their texts in order.
         /// </summary>
         public static List<string> Answering(DialogResult answer, Action action)
         {
@@ -67,7 +68,7 @@ namespace CusMarke.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
                     {
                         texts.Add(Get<string>(box, "msgbox_text"));
-                        Get<Button[]>(box, "buttons").First(b => b != null && b.DialogResult == answer).PerformClick();
+                        Get<Button[]>(box, "buttons").First(b => b != null && (b.Text == answer.ToString() || b.Text == "OK")).PerformClick();
                     }
                 };
                 timer.Start();
@@ -93,9 +94,10 @@ namespace CusMarke.Tests
             return condition();
         }
 
+        /// <summary>Closes the open windows, the last opened first.</summary>
         public static void CloseAll()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray())
             {
                 form.Close();
             }
