@@ -4,6 +4,7 @@
 // the Access SQL that CusMarke sends into SQLite's, and creates the database file beside the exe
 // from the schema on first use. It has only the members that CusMarke's sqlHelperACE calls.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
@@ -90,7 +91,7 @@ namespace AceStandIn
 
         protected override DbCommand CreateDbCommand()
         {
-            return new AceCommand(m_inner.CreateCommand());
+            return new AceCommand(this, m_inner.CreateCommand());
         }
 
         public override string Database
@@ -124,10 +125,12 @@ namespace AceStandIn
     /// </summary>
     public sealed class AceCommand : DbCommand
     {
+        private readonly AceConnection m_connection;
         private readonly DbCommand m_inner;
 
-        internal AceCommand(DbCommand inner)
+        internal AceCommand(AceConnection connection, DbCommand inner)
         {
+            m_connection = connection;
             m_inner = inner;
         }
 
@@ -182,9 +185,9 @@ namespace AceStandIn
         internal static string ToSqlite(string sql)
         {
             StringBuilder result = new StringBuilder();
-            // The LIMIT owed at each open parenthesis level; level 0 is the whole statement.
-            string[] limits = new string[sql.Length + 1];
-            int depth = 0;
+            // The LIMIT owed at each open parenthesis, innermost on top; the bottom is the statement's.
+            Stack<string> limits = new Stack<string>();
+            limits.Push(null);
             int last = 0;
             foreach (Match match in Token.Matches(sql))
             {
@@ -193,18 +196,17 @@ namespace AceStandIn
                 string token = match.Value;
                 if (match.Groups[1].Success)
                 {
-                    limits[depth] = " LIMIT " + match.Groups[1].Value;
+                    limits.Pop();
+                    limits.Push(" LIMIT " + match.Groups[1].Value);
                     token = " ";
                 }
                 else if (token == "(")
                 {
-                    depth++;
-                    limits[depth] = null;
+                    limits.Push(null);
                 }
                 else if (token == ")")
                 {
-                    result.Append(limits[depth]);
-                    depth--;
+                    result.Append(limits.Pop());
                 }
                 else
                 {
@@ -213,7 +215,7 @@ namespace AceStandIn
                 result.Append(token);
             }
             result.Append(sql, last, sql.Length - last);
-            result.Append(limits[0]);
+            result.Append(limits.Pop());
             return result.ToString();
         }
 
@@ -246,7 +248,7 @@ namespace AceStandIn
 
         protected override DbConnection DbConnection
         {
-            get { return m_inner.Connection; }
+            get { return m_connection; }
             set { throw new NotSupportedException(); }
         }
 
