@@ -48,10 +48,10 @@ namespace CusMarke
             {
                 return;
             }
+            TextBox[] fields = Fields;
             DataTable dt = sqlHelperACE.GetDataTableQuery("SELECT " + m_strColumns + ",[ClientClassID] FROM [tb_SearchData] WHERE [ID]=?", EditID);
             if (dt.Rows.Count > 0)
             {
-                TextBox[] fields = Fields;
                 for (int i = 0; i < fields.Length; i++)
                 {
                     fields[i].Text = dt.Rows[0][i].ToString();
@@ -61,7 +61,7 @@ namespace CusMarke
             // 查看：只读，不能保存
             if (strType == "CustManagShow")
             {
-                foreach (TextBox txt in Fields)
+                foreach (TextBox txt in fields)
                 {
                     txt.ReadOnly = true;
                 }
