@@ -105,7 +105,7 @@ namespace CusMarke.Tests
                             {
                                 Message.AppendLine(line);
                             }
-                            writer.WriteLine("250 message accepted");
+                            writer.WriteLine("250 OK");
                         }
                         else if (verb == "RCPT" && refuseRecipient)
                         {
@@ -113,12 +113,12 @@ namespace CusMarke.Tests
                         }
                         else if (verb == "QUIT")
                         {
-                            writer.WriteLine("221 peer.test closing");
+                            writer.WriteLine("221 Bye");
                             return;
                         }
                         else
                         {
-                            writer.WriteLine("250 peer.test ok");
+                            writer.WriteLine("250 OK");
                         }
                     }
                 }
@@ -144,7 +144,7 @@ namespace CusMarke.Tests
                 Assert.Contains("Subject: 主题", peer.Message.ToString());
                 Assert.Contains("X-Priority: HIGH", peer.Message.ToString());
                 Assert.StartsWith("220 peer.test ready", mail.ServerResponse);
-                Assert.Contains("221 peer.test closing", mail.ServerResponse);
+                Assert.Contains("221 Bye", mail.ServerResponse);
             }
         }
 

@@ -75,8 +75,8 @@ namespace Blood.Com.ClassLib
         /// <returns></returns>
 		public bool DoesStringContainSMTPCode(string s, string SMTPCode)
 		{
-			// Looks only in the first 10 characters, so s must be at least 10 characters long.
-			return ( s.IndexOf(SMTPCode, 0, 10)==-1?false:true);
+			// Looks only in the first 10 characters, or in the whole reply when it is shorter.
+			return ( s.IndexOf(SMTPCode, 0, Math.Min(10, s.Length))==-1?false:true);
 		}
 	}
     
