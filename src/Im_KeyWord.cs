@@ -36,6 +36,7 @@ namespace CusMarke
             listView1.Columns.Add("录入时间", 80, HorizontalAlignment.Left);
             listView1.Columns.Add("状态", 80, HorizontalAlignment.Left);
             listView1.EndUpdate();
+            Thread_InitKeyword();
 
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static CusMarke.Tests.FormDriver;
@@ -44,6 +45,18 @@ namespace CusMarke.Tests
             Assert.Equal(list.Items[id.ToString()].SubItems[1].Text, Get<TextBox>(form, "textBox2").Text);
             Get<TextBox>(form, "textBox2").Text = keyword;
             return Answering(() => Click(form, "btnSave"));
+        }
+
+        [Fact]
+        public void OpenedWindowListsEveryStoredKeywordWithTheirCount()
+        {
+            sqlHelperACE.InsertKeyword(prefix + " 已存");
+            Im_KeyWord opened = new Im_KeyWord();
+            opened.Show();
+            string count = sqlHelperACE.GetDataTableQuery("SELECT count(*) FROM [tb_KeyWord]").Rows[0][0].ToString();
+            Assert.Equal(count, Get<Label>(opened, "lalKeyCount").Text);
+            Assert.Equal(count, Get<ListView>(opened, "listView1").Items.Count.ToString());
+            Assert.Contains(prefix + " 已存", Get<ListView>(opened, "listView1").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
         }
 
         [Fact]
