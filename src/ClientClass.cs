@@ -24,6 +24,10 @@ namespace CusMarke
             if (txtClientClass.Tag == null)
             {
                 string strClientClass = txtClientClass.Text.Trim();
+                if (strClientClass == "")
+                {
+                    MessageBox.Show("请填写客户分类！"); return;
+                }
                 string sql = "INSERT INTO [tb_ClientClass]([ClientClass])" +
                      "VALUES('" + strClientClass.Replace("'", "''") + "')";
                 if (sqlHelperACE.ExecuteNonQuery(sql) > 0)

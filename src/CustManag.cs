@@ -315,7 +315,7 @@ namespace CusMarke
 
 
             //动态加载菜单
-            ((ToolStripDropDownItem)this.contextMenuStrip1.Items[0]).DropDownItems.Clear();
+            ((ToolStripDropDownItem)this.contextMenuStrip1.Items[1]).DropDownItems.Clear();
             //将数据库枚举绑定到上下文菜单
             ToolStripMenuItem dynamicMenu = new ToolStripMenuItem();
 
@@ -777,11 +777,11 @@ namespace CusMarke
         /// <param name="e"></param>
         private void but_tiaozhuang_Click(object sender, EventArgs e)
         {
-            int pageIndex = 0;
+            int pageIndex = 1;
 
-            if (cmbJump.SelectedIndex != 0)
+            if (cmbJump.SelectedIndex > 0)
             {
-                pageIndex = Convert.ToInt32(cmbJump.SelectedText);
+                pageIndex = Convert.ToInt32(cmbJump.SelectedItem);
 
             }
 

@@ -54,6 +54,7 @@ namespace CusMarke
         private void InitKeyword(string key)
         {
             m_dtKey = new DataTable();
+            listView1.Items.Clear();
             // This turns off the cross-thread control check for the whole process, so controls can
             // be filled from a thread other than the UI thread.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
@@ -70,9 +71,9 @@ namespace CusMarke
                 {
                     if (i == 0)
                     {
-                        whereSql = "where Keyword like '*" + s[m].Replace("'", "''") + "*'";
+                        whereSql = "where Keyword like '%" + s[m].Replace("'", "''") + "%'";
                     }
-                    whereSql += " and Keyword like '*" + s[m].Replace("'", "''") + "*'";
+                    whereSql += " and Keyword like '%" + s[m].Replace("'", "''") + "%'";
                     i += 1;
                 }
             }
@@ -414,10 +415,10 @@ namespace CusMarke
         //跳转
         private void but_tiaozhuang_Click(object sender, EventArgs e)
         {
-            int pi = 0;
-            if (cmbJump.SelectedIndex != 0)
+            int pi = 1;
+            if (cmbJump.SelectedIndex > 0)
             {
-                pi = Convert.ToInt32(cmbJump.SelectedText);
+                pi = Convert.ToInt32(cmbJump.SelectedItem);
             }
             if (pi > p.AllPage)
             {

@@ -281,10 +281,10 @@ namespace CusMarke.Search
 
         private void but_tiaozhuang_Click(object sender, EventArgs e)
         {
-            int num2 = 0;
-            if (cmbJump.SelectedIndex != 0)
+            int num2 = 1;
+            if (cmbJump.SelectedIndex > 0)
             {
-                num2 = Convert.ToInt32(cmbJump.SelectedText); 
+                num2 = Convert.ToInt32(cmbJump.SelectedItem); 
             }            
             if (num2 > p.AllPage)
             {

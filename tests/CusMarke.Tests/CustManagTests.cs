@@ -83,6 +83,17 @@ namespace CusMarke.Tests
             Click(form, "btnPageUp");
             Assert.Equal("1", Get<Label>(form, "lalCurve").Text);
             Assert.Equal(first.ToString(), List.Items[0].Name);
+
+            // The jump button goes to the page picked in the jump list.
+            ComboBox jump = Get<ComboBox>(form, "cmbJump");
+            jump.SelectedIndex = 1;
+            Call(form, "but_tiaozhuang_Click");
+            Assert.Equal("2", Get<Label>(form, "lalCurve").Text);
+            Assert.Equal((first + 100).ToString(), List.Items[0].Name);
+            jump.SelectedIndex = 0;
+            Call(form, "but_tiaozhuang_Click");
+            Assert.Equal("1", Get<Label>(form, "lalCurve").Text);
+            Assert.Equal(first.ToString(), List.Items[0].Name);
         }
 
         [Fact]

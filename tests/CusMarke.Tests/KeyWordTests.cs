@@ -57,6 +57,12 @@ namespace CusMarke.Tests
             Assert.Equal(count, Get<Label>(opened, "lalKeyCount").Text);
             Assert.Equal(count, Get<ListView>(opened, "listView1").Items.Count.ToString());
             Assert.Contains(prefix + " 已存", Get<ListView>(opened, "listView1").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+            // Opened with a search term, it lists only the keywords holding it.
+            Im_KeyWord searched = new Im_KeyWord();
+            Get<TextBox>(searched, "textBox1").Text = prefix;
+            searched.Show();
+            Assert.Equal(new[] { prefix + " 已存" }, Get<ListView>(searched, "listView1").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
         }
 
         [Fact]
@@ -98,6 +104,28 @@ namespace CusMarke.Tests
             int id = Add(prefix);
             sqlHelperACE.ExecuteNonQuery("DELETE FROM [tb_KeyWord] WHERE [ID]=?", id);
             Assert.Equal(new[] { "没有该条数据！" }, Edit(id, prefix + "b"));
+        }
+
+        [Fact]
+        public void JumpGoesToThePagePickedInTheJumpList()
+        {
+            for (int i = 0; i < 101; i++)
+            {
+                sqlHelperACE.InsertKeyword(prefix + " " + i);
+            }
+            Click(form, "btnsousuo");
+            ComboBox jump = Get<ComboBox>(form, "cmbJump");
+            ListView list = Get<ListView>(form, "listView1");
+
+            jump.SelectedIndex = 0;
+            Call(form, "but_tiaozhuang_Click");
+            Assert.Equal("1", Get<Label>(form, "lalCurve").Text);
+            Assert.Equal(100, list.Items.Count);
+
+            jump.SelectedIndex = 1;
+            Call(form, "but_tiaozhuang_Click");
+            Assert.Equal("2", Get<Label>(form, "lalCurve").Text);
+            Assert.Equal(prefix + " 100", Assert.Single(list.Items.Cast<ListViewItem>()).SubItems[1].Text);
         }
 
         [Fact]
