@@ -4,7 +4,9 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using Blood.Com.ClassLib;
@@ -64,7 +66,7 @@ namespace CusMarke.Tests
 
         /// <summary>
         /// A small SMTP peer on a loopback port: answers each command, refusing RCPT TO when told to,
-        /// and records the commands and the message.
+        /// offers STARTTLS and AUTH to EHLO, and records the commands and the message.
         /// </summary>
         sealed class SmtpPeer : IDisposable
         {
@@ -88,9 +90,10 @@ namespace CusMarke.Tests
             void Serve(bool refuseRecipient)
             {
                 using (TcpClient client = listener.AcceptTcpClient())
-                using (StreamReader reader = new StreamReader(client.GetStream(), Encoding.UTF8))
-                using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
                 {
+                    Stream stream = client.GetStream();
+                    StreamReader reader = new StreamReader(stream, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\r\n" };
                     client.ReceiveTimeout = 5000;
                     writer.WriteLine("220 peer.test ready");
                     string line;
@@ -106,6 +109,24 @@ namespace CusMarke.Tests
                                 Message.AppendLine(line);
                             }
                             writer.WriteLine("250 OK");
+                        }
+                        else if (verb == "EHLO")
+                        {
+                            writer.WriteLine("250-peer.test");
+                            writer.WriteLine("250-STARTTLS");
+                            writer.WriteLine("250 AUTH PLAIN");
+                        }
+                        else if (verb == "STARTTLS")
+                        {
+                            writer.WriteLine("220 go ahead");
+                            SslStream tls = new SslStream(stream);
+                            tls.AuthenticateAsServer(new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "peer.pfx"), ""));
+                            reader = new StreamReader(tls, Encoding.UTF8);
+                            writer = new StreamWriter(tls) { AutoFlush = true, NewLine = "\r\n" };
+                        }
+                        else if (verb == "AUTH")
+                        {
+                            writer.WriteLine("235 OK");
                         }
                         else if (verb == "RCPT" && refuseRecipient)
                         {
@@ -141,10 +162,31 @@ namespace CusMarke.Tests
 
                 Assert.Equal("", mail.ErrorMessage);
                 Assert.Equal(new[] { "HELO", "MAIL FROM: <me@x.cn>", "RCPT TO: <you@x.cn>", "DATA", "QUIT" }, peer.Commands);
-                Assert.Contains("Subject: 主题", peer.Message.ToString());
-                Assert.Contains("X-Priority: HIGH", peer.Message.ToString());
+                Assert.Contains("Subject: =?utf-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes("主题")) + "?=", peer.Message.ToString());
+                Assert.Contains("charset=\"utf-8\"", peer.Message.ToString());
+                Assert.Contains("X-Priority: 1", peer.Message.ToString());
                 Assert.StartsWith("220 peer.test ready", mail.ServerResponse);
                 Assert.Contains("221 Bye", mail.ServerResponse);
+            }
+        }
+
+        [Fact]
+        public void SmtpMailKeepsALineBreakInsideTheSubjectAndRefusesOneInAnAddress()
+        {
+            using (SmtpPeer peer = new SmtpPeer(0, false))
+            {
+                SMTPMail mail = new SMTPMail();
+                mail.SendMail("localhost", peer.Port, "me@x.cn", "我", "you@x.cn", "你", SMTPMail.Prioritys.NORMAL, false, "", "第一行\r\n第二行", "正文");
+                Assert.True(peer.Done.Wait(5000));
+                Assert.Equal("", mail.ErrorMessage);
+                Assert.DoesNotContain("第二行", peer.Message.ToString());
+            }
+            using (SmtpPeer peer = new SmtpPeer(0, false))
+            {
+                SMTPMail mail = new SMTPMail();
+                mail.SendMail("localhost", peer.Port, "me@x.cn", "我", "you@x.cn\r\n", "你", SMTPMail.Prioritys.NORMAL, false, "", "主题", "正文");
+                Assert.Equal("邮件地址不能包含换行", mail.ErrorMessage);
+                Assert.Empty(peer.Commands);
             }
         }
 
@@ -163,15 +205,36 @@ namespace CusMarke.Tests
         }
 
         [Fact]
-        public void SmtpManagerSendsToPort25OfTheHost()
+        public void SmtpManagerSendsToPort25OfTheHostOverTls()
         {
             EmailUser user = new EmailUser { StrMailUser = "me@x.cn", StrMailName = "我", StrMailPwd = "pw", StrMailHost = "127.0.0.1" };
-            using (SmtpPeer peer = new SmtpPeer(25, false))
+            // The peer's certificate is self-signed.
+            ServicePointManager.ServerCertificateValidationCallback = delegate { return true; };
+            try
             {
-                Assert.True(SMTPManager.MailSending(user, "a@x.cn;Name<b@x.cn>", "Weekly report", "<b>正文</b>", ""));
-                Assert.True(peer.Done.Wait(5000));
-                Assert.Equal(new[] { "<a@x.cn>", "<b@x.cn>" }, peer.Commands.Where(c => c.StartsWith("RCPT")).Select(c => c.Substring(c.IndexOf('<'))));
-                Assert.Contains("Subject: Weekly report", peer.Message.ToString());
+                using (SmtpPeer peer = new SmtpPeer(25, false))
+                {
+                    Assert.True(SMTPManager.MailSending(user, "a@x.cn;Name<b@x.cn>", "Weekly report", "<b>正文</b>", ""));
+                    Assert.True(peer.Done.Wait(5000));
+                    // The login comes only after STARTTLS.
+                    Assert.Equal(new[] { "EHLO", "STARTTLS", "EHLO", "AUTH" }, peer.Commands.Take(4));
+                    Assert.Equal(new[] { "<a@x.cn>", "<b@x.cn>" }, peer.Commands.Where(c => c.StartsWith("RCPT")).Select(c => c.Substring(c.IndexOf('<'))));
+                    Assert.Contains("Subject: Weekly report", peer.Message.ToString());
+                }
+
+                // Once sent, the attachment file is closed again.
+                string file = Path.GetTempFileName();
+                using (SmtpPeer peer = new SmtpPeer(25, false))
+                {
+                    Assert.True(SMTPManager.MailSending(user, "a@x.cn", "s", "m", file));
+                    Assert.True(peer.Done.Wait(5000));
+                }
+                new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+                File.Delete(file);
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = null;
             }
             // Nothing listens on port 25 now.
             Assert.False(SMTPManager.MailSending(user, "a@x.cn", "s", "m", ""));

@@ -30,8 +30,8 @@ namespace Blood.Com.ClassLib
 			NetworkStream ns=this.GetStream();
 			
 			byte[] ByteCommand=new byte[1024];
-			// Encoded with the system ANSI code page. The caller must add the trailing CRLF.
-			ByteCommand=Encoding.Default.GetBytes(Command);
+			// Encoded as UTF-8, the charset the message declares. The caller must add the trailing CRLF.
+			ByteCommand=Encoding.UTF8.GetBytes(Command);
 			ns.Write(ByteCommand,0,ByteCommand.Length);
 			
 		}
@@ -147,10 +147,17 @@ namespace Blood.Com.ClassLib
 		public void SendMail(string SmtpHost,int Port,string From,string DisplayFromName,string To,string DisplayToName,Prioritys Priority,bool Html,string Base,string Subject, string Message)
 		{
 			// Nothing is thrown to the caller. Failures are reported only through ErrorMessage.
+			SMTPClient ctSmtpClient=null;
 			try
 			{
+				// A line break in an address would start another SMTP command or header.
+				if((From+To).IndexOfAny(new char[]{'\r','\n'})!=-1)
+				{
+					strErrMessage="邮件地址不能包含换行";
+					return;
+				}
                 //新建一个smtp客户端，连接smtp服务器
-				SMTPClient ctSmtpClient=new SMTPClient();
+				ctSmtpClient=new SMTPClient();
 				// A failed connect throws SocketException, which is caught below.
 				ctSmtpClient.Connect(SmtpHost, Port);
 
@@ -204,23 +211,25 @@ namespace Blood.Com.ClassLib
 
 
 				// Headers and body are sent in one write, after the reply to DATA.
-				Command="From: "+DisplayFromName+"<"+From+">";
+				// Names and subject are sent as RFC 2047 encoded words, so any text, line breaks
+				// included, stays inside its header.
+				Command="From: "+EncodeHeader(DisplayFromName)+"<"+From+">";
 				Command+="\r\n";
 			
 				Command+="To: ";
-				Command+=DisplayToName+"<"+To+">";
+				Command+=EncodeHeader(DisplayToName)+"<"+To+">";
 				Command+="\r\n";
 
 
 				Command+="Subject: ";
-				Command+=Subject;
+				Command+=EncodeHeader(Subject);
 				Command+="\r\n";
 				
 				Command+="MIME-Version: 1.0";
 				Command+="\r\n";
 
-				// The enum is written by name, e.g. HIGH rather than 1.
-				Command+="X-Priority: "+Priority;
+				// X-Priority takes the number, e.g. 1 for HIGH; X-MSMail-Priority the name.
+				Command+="X-Priority: "+(int)Priority;
 				Command+="\r\n";
 				
 				Command+="X-MSMail-Priority: "+Priority;
@@ -236,24 +245,26 @@ namespace Blood.Com.ClassLib
 				}
 				Command+="\r\n";
 				
-				Command+="charset=\"iso-8859-1\"";
+				// The tab folds the charset onto the Content-Type line.
+				Command+="\tcharset=\"utf-8\"";
 				Command+="\r\n";
 				
 				if(Html)
 				{
-					Command+="Content-Transfer-Encoding: text/html;";
+					Command+="Content-Transfer-Encoding: 8bit";
 				}
 				else
 				{
-					Command+="Content-Transfer-Encoding: text/plain;";
+					Command+="Content-Transfer-Encoding: 8bit";
 				}
 				Command+="\r\n";
 				Command+="Content-Base: \""+Base+"\"";
 				Command+="\r\n\r\n";
 				
 				Command+=Message;
-				// A line holding a single dot ends the data section, so Message must not contain
-				// such a line itself.
+				// A line holding a single dot ends the data section, so every line of Message that
+				// begins with a dot gets one more, which the server takes off (dot-stuffing).
+				Command=Command.Replace("\n.","\n..");
 				Command+="\r\n.\r\n";
 				SendCommand[4]=Command;
 				    
@@ -298,7 +309,25 @@ namespace Blood.Com.ClassLib
 			{
 				strErrMessage=strErrMessage+e.Message+" "+e.StackTrace;
 			}
-			
+			finally
+			{
+				if(ctSmtpClient!=null)
+				{
+					ctSmtpClient.Close();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Header text as one RFC 2047 encoded word in UTF-8.
+		/// </summary>
+		private static string EncodeHeader(string s)
+		{
+			if(string.IsNullOrEmpty(s))
+			{
+				return s;
+			}
+			return "=?utf-8?B?"+Convert.ToBase64String(Encoding.UTF8.GetBytes(s))+"?=";
 		}
 
         #endregion    

@@ -124,6 +124,8 @@ namespace Blood.Com.ClassLib
 
                 // The port is always 25, whatever the host.
                 client.Port = 25;
+                // STARTTLS before the login, so the password never crosses the network in clear.
+                client.EnableSsl = true;
                 client.UseDefaultCredentials = false;
                 client.Credentials = new System.Net.NetworkCredential(objEmailUser.StrMailUser, objEmailUser.StrMailPwd);
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
@@ -131,7 +133,13 @@ namespace Blood.Com.ClassLib
                 // This replaces the OnSuccess set above, so only failure notices are requested.
                 MailSendMsg.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
 
-                client.Send(MailSendMsg); return true;
+                // Disposing the attachments closes the attachment file.
+                using (MailSendMsg)
+                using (MailSendMsg.Attachments)
+                using (client)
+                {
+                    client.Send(MailSendMsg); return true;
+                }
             }
             catch
             {
