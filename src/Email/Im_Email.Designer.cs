@@ -32,8 +32,8 @@ namespace CusMarke.Email
             this.toosMoren = new System.Windows.Forms.ToolStripMenuItem();
             this.toosTest = new System.Windows.Forms.ToolStripMenuItem();
             this.toosDaoru = new System.Windows.Forms.ToolStripMenuItem();
-            this.toosSetRandoMmark = new System.Windows.Forms.ToolStripMenuItem();
-            this.SetChkRandoMmark = new System.Windows.Forms.ToolStripMenuItem();
+            this.toosSetRandomMark = new System.Windows.Forms.ToolStripMenuItem();
+            this.SetChkRandomMark = new System.Windows.Forms.ToolStripMenuItem();
             this.toosquxiaoRM = new System.Windows.Forms.ToolStripMenuItem();
             this.取消勾选随机标记ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.button1 = new System.Windows.Forms.Button();
@@ -61,8 +61,8 @@ namespace CusMarke.Email
             this.toosMoren,
             this.toosTest,
             this.toosDaoru,
-            this.toosSetRandoMmark,
-            this.SetChkRandoMmark,
+            this.toosSetRandomMark,
+            this.SetChkRandomMark,
             this.toosquxiaoRM,
             this.取消勾选随机标记ToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
@@ -112,19 +112,19 @@ namespace CusMarke.Email
             this.toosDaoru.Visible = false;
             this.toosDaoru.Click += new System.EventHandler(this.toosDaoru_Click);
             // 
-            // toosSetRandoMmark
+            // toosSetRandomMark
             // 
-            this.toosSetRandoMmark.Name = "toosSetRandoMmark";
-            this.toosSetRandoMmark.Size = new System.Drawing.Size(172, 22);
-            this.toosSetRandoMmark.Text = "设置随机标记";
-            this.toosSetRandoMmark.Click += new System.EventHandler(this.toosSetRandoMmark_Click);
+            this.toosSetRandomMark.Name = "toosSetRandomMark";
+            this.toosSetRandomMark.Size = new System.Drawing.Size(172, 22);
+            this.toosSetRandomMark.Text = "设置随机标记";
+            this.toosSetRandomMark.Click += new System.EventHandler(this.toosSetRandomMark_Click);
             // 
-            // SetChkRandoMmark
+            // SetChkRandomMark
             // 
-            this.SetChkRandoMmark.Name = "SetChkRandoMmark";
-            this.SetChkRandoMmark.Size = new System.Drawing.Size(172, 22);
-            this.SetChkRandoMmark.Text = "设置勾选随机标记";
-            this.SetChkRandoMmark.Click += new System.EventHandler(this.SetChkRandoMmark_Click);
+            this.SetChkRandomMark.Name = "SetChkRandomMark";
+            this.SetChkRandomMark.Size = new System.Drawing.Size(172, 22);
+            this.SetChkRandomMark.Text = "设置勾选随机标记";
+            this.SetChkRandomMark.Click += new System.EventHandler(this.SetChkRandomMark_Click);
             // 
             // toosquxiaoRM
             // 
@@ -207,8 +207,8 @@ namespace CusMarke.Email
         private System.Windows.Forms.ToolStripMenuItem toosMoren;
         private System.Windows.Forms.ToolStripMenuItem toosTest;
         private System.Windows.Forms.ToolStripMenuItem toosDaoru;
-        private System.Windows.Forms.ToolStripMenuItem toosSetRandoMmark;
-        private System.Windows.Forms.ToolStripMenuItem SetChkRandoMmark;
+        private System.Windows.Forms.ToolStripMenuItem toosSetRandomMark;
+        private System.Windows.Forms.ToolStripMenuItem SetChkRandomMark;
         private System.Windows.Forms.ToolStripMenuItem toosquxiaoRM;
         private System.Windows.Forms.ToolStripMenuItem 取消勾选随机标记ToolStripMenuItem;
         private System.Windows.Forms.Label label5;

@@ -214,7 +214,7 @@ namespace CusMarke.Email
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toosSetRandoMmark_Click(object sender, EventArgs e)
+        private void toosSetRandomMark_Click(object sender, EventArgs e)
         {
             // The focused row's cell changes only after the database reports an updated row.
             if (listView1.FocusedItem != null)
@@ -232,7 +232,7 @@ namespace CusMarke.Email
             }
         }
 
-        private void SetChkRandoMmark_Click(object sender, EventArgs e)
+        private void SetChkRandomMark_Click(object sender, EventArgs e)
         {
             
             string sql = "";

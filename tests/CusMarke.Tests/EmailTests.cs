@@ -91,14 +91,14 @@ namespace CusMarke.Tests
             Assert.Equal("是", second.SubItems[3].Text);
             Assert.Equal(new object[] { Convert.ToInt64(second.Name) }, sqlHelperACE.GetDataTableQuery("SELECT [ID] FROM [tb_Email] WHERE [EDefault]=1").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
 
-            Assert.Equal(new[] { "是否设置随机标记？", "随机标记设置成功！" }, Answering(DialogResult.Yes, () => ClickMenu(form, "toosSetRandoMmark")));
+            Assert.Equal(new[] { "是否设置随机标记？", "随机标记设置成功！" }, Answering(DialogResult.Yes, () => ClickMenu(form, "toosSetRandomMark")));
             Assert.Equal("是是", Flags(second));
             Answering(DialogResult.Yes, () => ClickMenu(form, "toosquxiaoRM"));
             Assert.Equal("是否", Flags(second));
 
             first.Checked = true;
             second.Checked = true;
-            Assert.Equal(new[] { "设置勾选随机标记成功！" }, Answering(() => ClickMenu(form, "SetChkRandoMmark")));
+            Assert.Equal(new[] { "设置勾选随机标记成功！" }, Answering(() => ClickMenu(form, "SetChkRandomMark")));
             Assert.Equal("否是", Flags(first));
             Assert.Equal("是是", Flags(second));
             Answering(() => ClickMenu(form, "取消勾选随机标记ToolStripMenuItem"));
