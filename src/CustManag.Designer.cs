@@ -55,7 +55,7 @@ namespace CusMarke
             this.panel5 = new System.Windows.Forms.Panel();
             this.panel6 = new System.Windows.Forms.Panel();
             this.button2 = new System.Windows.Forms.Button();
-            this.sdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toosDel = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1.SuspendLayout();
             this.contextMenuStrip2.SuspendLayout();
             this.panel5.SuspendLayout();
@@ -79,7 +79,7 @@ namespace CusMarke
             this.移动到ToolStripMenuItem,
             this.toosEdit,
             this.查看客户资料ToolStripMenuItem,
-            this.sdfToolStripMenuItem});
+            this.toosDel});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(153, 136);
             // 
@@ -310,12 +310,12 @@ namespace CusMarke
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
-            // sdfToolStripMenuItem
+            // toosDel
             // 
-            this.sdfToolStripMenuItem.Name = "sdfToolStripMenuItem";
-            this.sdfToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.sdfToolStripMenuItem.Text = "删除客户资料";
-            this.sdfToolStripMenuItem.Click += new System.EventHandler(this.sdfToolStripMenuItem_Click);
+            this.toosDel.Name = "toosDel";
+            this.toosDel.Size = new System.Drawing.Size(152, 22);
+            this.toosDel.Text = "删除客户资料";
+            this.toosDel.Click += new System.EventHandler(this.toosDel_Click);
             // 
             // CustManag
             // 
@@ -369,6 +369,6 @@ namespace CusMarke
         private System.Windows.Forms.ToolStripMenuItem 查看客户资料ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toosAdd;
         private System.Windows.Forms.ImageList imageList2;
-        private System.Windows.Forms.ToolStripMenuItem sdfToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toosDel;
     }
 }

@@ -892,7 +892,7 @@ namespace CusMarke
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void sdfToolStripMenuItem_Click(object sender, EventArgs e)
+        private void toosDel_Click(object sender, EventArgs e)
         {
 
             if (ListView1.FocusedItem == null)

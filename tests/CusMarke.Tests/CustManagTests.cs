@@ -148,9 +148,9 @@ namespace CusMarke.Tests
             Assert.Null(List.Items[moved.ToString()]);
 
             Focus(List, deleted);
-            Assert.Equal(new[] { "是否删除该客户资料？" }, Answering(DialogResult.No, () => ClickMenu(form, "sdfToolStripMenuItem")));
+            Assert.Equal(new[] { "是否删除该客户资料？" }, Answering(DialogResult.No, () => ClickMenu(form, "toosDel")));
             Assert.NotNull(Customer(deleted));
-            Assert.Equal(new[] { "是否删除该客户资料？", "删除成功！" }, Answering(DialogResult.Yes, () => ClickMenu(form, "sdfToolStripMenuItem")));
+            Assert.Equal(new[] { "是否删除该客户资料？", "删除成功！" }, Answering(DialogResult.Yes, () => ClickMenu(form, "toosDel")));
             Assert.Null(Customer(deleted));
             Assert.Empty(List.Items);
         }
