@@ -133,14 +133,12 @@ namespace CusMarke
             string strSql = "SELECT ID, LinkMan,duty,[Name],Industry,Founded,searchtime,Tel,Mobile,Fax,Email,Address "
                           + " FROM [tb_SearchData] where [ClientClassID]=" + ClientClassID + " order by ID";
 
-            dt = new DataTable();
             dt = sqlHelperACE.GetDataTableQuery(strSql);
 
             string dtd = "";
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                dt.Rows[i][0].ToString();
                 lvItem = new ListViewItem();
                 lvItem.Name = dt.Rows[i][0].ToString();
                 lvItem.Text = dt.Rows[i][0].ToString();
@@ -317,18 +315,9 @@ namespace CusMarke
             //动态加载菜单
             ((ToolStripDropDownItem)this.contextMenuStrip1.Items[1]).DropDownItems.Clear();
             //将数据库枚举绑定到上下文菜单
-            ToolStripMenuItem dynamicMenu = new ToolStripMenuItem();
+            ToolStripMenuItem dynamicMenu;
 
-            string strSql = "SELECT [ID],[ClientClass]"
-                                + " FROM [tb_ClientClass]  order by ID";
-            DataTable dt = sqlHelperACE.GetDataTableQuery(strSql);
-
-
-            Int32 RowCount = this.treeView1.Nodes.Count;
-
-
-            // Menu entries are built from the tree's nodes, not from the query above, so
-            // LoadTreeView must run before this.
+            // Menu entries are built from the tree's nodes, so LoadTreeView must run before this.
             foreach (TreeNode TN in treeView1.Nodes)
             {
                 dynamicMenu = new ToolStripMenuItem(TN.Text);
@@ -495,18 +484,14 @@ namespace CusMarke
             // before this line.
             sql = string.Format(sql, p.PageNumber, p.PageNumber * p.PageIndex);
 
-            int count = m_intCount;
-
-            p.setPage(p.PageNumber, count, p.PageIndex);
+            p.setPage(p.PageNumber, m_intCount, p.PageIndex);
 
             DataTable m_dt = new DataTable();
             m_dt = sqlHelperACE.GetDataTableQuery(sql);
             ListView1.Items.Clear();
 
-            int rownum = m_dt.Rows.Count;
             for (int i = 0; i < m_dt.Rows.Count; i++)
             {
-                m_dt.Rows[i][0].ToString();
                 lvItem = new ListViewItem();
 
                 lvItem.Name = m_dt.Rows[i][0].ToString();
@@ -654,8 +639,8 @@ namespace CusMarke
         {
             //筛选全部
             string strSql = string.Empty;
-            // This local shadows the field. The caller stores the returned value into m_intCount.
-            int m_intCount = 0;
+            // The caller stores the returned value into m_intCount.
+            int intCount = 0;
 
             strSql = @"SELECT count(*)"
                + " FROM [tb_SearchData] WHERE    [ClientClassID]=" + m_ClientClassID ;
@@ -669,11 +654,11 @@ namespace CusMarke
                 p.PageNumber = 100;
 
                 cmbJump.Items.Clear();
-                m_intCount = Convert.ToInt32(m_dt.Rows[0][0]);
+                intCount = Convert.ToInt32(m_dt.Rows[0][0]);
                 // Rounds the page count up. 250 rows at 100 per page gives 2 remainder 50, so 3
                 // pages. 0 rows gives 0 pages and an empty jump list.
-                int zongpage = m_intCount / p.PageNumber;
-                if (m_intCount % p.PageNumber != 0)
+                int zongpage = intCount / p.PageNumber;
+                if (intCount % p.PageNumber != 0)
                 {
                     zongpage++;
                 }
@@ -684,7 +669,7 @@ namespace CusMarke
             }
 
 
-            return m_intCount;
+            return intCount;
         }
 
 
@@ -905,14 +890,11 @@ namespace CusMarke
             int ID = Convert.ToInt32(this.ListView1.FocusedItem.Name);
 
 
-            int ClientClassID = Convert.ToInt32((sender as ToolStripMenuItem).Tag);
-
-
             if (MessageBox.Show("是否删除该客户资料？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 string strSql;
 
-                // Deletes by record ID only. The menu Tag read above is not used in the query.
+                // Deletes by record ID only.
                 strSql = "DELETE FROM [tb_SearchData] WHERE ID=" + ID + "";
 
                 if (sqlHelperACE.ExecuteNonQuery(strSql) > 0)
