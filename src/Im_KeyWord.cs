@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Data;
 
 
@@ -77,7 +75,6 @@ namespace CusMarke
                     i += 1;
                 }
             }
-            Dictionary<int, ArrayList> keyDiciontary = new Dictionary<int, ArrayList>();
             string selKeyword = "SELECT [ID] ,[Keyword],[GatherTime] ,[State] FROM [tb_KeyWord]" + whereSql;
             m_dtKey = sqlHelperACE.GetDataTableQuery(selKeyword);
             int rowscount = m_dtKey.Rows.Count;
@@ -107,7 +104,7 @@ namespace CusMarke
         //线程运行
         private void Thread_InitKeyword()
         {
-            string key = textBox1.Text.Trim(); ;
+            string key = textBox1.Text.Trim();
             InitKeyword(key);
         }
 
@@ -221,8 +218,8 @@ namespace CusMarke
             listView1.Items.Clear();
             ListViewItem lvi; ListViewItem.ListViewSubItem lvs;
             string selString = string.Empty;
-            string lsxte = m_strWhere.Trim();
-            string[] s = lsxte.Split(' ');
+            string textKeyword = m_strWhere.Trim();
+            string[] s = textKeyword.Split(' ');
             int i = 0;
             string where = "";
             for (int j = 0; j < s.Length; j++)
@@ -264,14 +261,13 @@ namespace CusMarke
             selString = string.Format(selString, p.PageNumber, p.PageNumber * p.PageIndex);
             // This uses the total from the last QueryCountsPage call, so the count must be
             // refreshed before paging after each new search.
-            int toNum = m_intCount;
-            p.setPage(p.PageNumber, toNum, p.PageIndex);
+            p.setPage(p.PageNumber, m_intCount, p.PageIndex);
             DataTable dt = new DataTable();
             dt = sqlHelperACE.GetDataTableQuery(selString);
 
             listView1.Items.Clear();
-            int wsdNum = dt.Rows.Count;
-            for (i = 0; i < wsdNum; i++)
+            int rowscount = dt.Rows.Count;
+            for (i = 0; i < rowscount; i++)
             {
 
                 lvi = new ListViewItem(); lvi.Text = dt.Rows[i]["ID"].ToString(); lvi.Name = dt.Rows[i]["ID"].ToString();
@@ -302,8 +298,8 @@ namespace CusMarke
         //查询总记录数
         public int QueryCountsPage()
         {
-            string lsxte = m_strWhere.Trim();
-            string[] s = lsxte.Split(' ');
+            string textKeyword = m_strWhere.Trim();
+            string[] s = textKeyword.Split(' ');
             int i = 0;
             string where = "";
             for (int j = 0; j < s.Length; j++)
@@ -335,13 +331,13 @@ namespace CusMarke
                 count = Convert.ToInt32(dt.Rows[0][0]);
                 // This rounds up to whole pages. For example, 250 rows gives 2 with remainder 50,
                 // so 3 pages. 0 rows gives no pages and an empty jump list.
-                int tiao; tiao = count / p.PageNumber;
+                int zongpage = count / p.PageNumber;
                 if (count % p.PageNumber != 0)
                 {
-                    tiao = tiao + 1;
+                    zongpage = zongpage + 1;
                 }
 
-                for (i = 1; i <= tiao; i++)
+                for (i = 1; i <= zongpage; i++)
                 {
                     cmbJump.Items.Add(i.ToString());
                 }
