@@ -107,8 +107,7 @@ namespace CusMarke.Search
                 // {0} is the page size and {1} is the number of rows to skip. For page index 2
                 // this gives top 100, skipping the first 200 IDs.
                 strSql = string.Format(strSql, p.PageNumber, (p.PageNumber * p.PageIndex));
-                int num = m_intCount;
-                p.setPage(p.PageNumber, num, p.PageIndex);
+                p.setPage(p.PageNumber, m_intCount, p.PageIndex);
 
                 DataTable dtRecord = new DataTable();
 
@@ -196,7 +195,7 @@ namespace CusMarke.Search
 
 
             string strSql = string.Empty;
-            int num = 0;
+            int count = 0;
             strSql = "SELECT count(*) FROM [tbAccurateSearchRecord] WHERE [dtTime]  >#" + dtTime1 + "# and [dtTime]  <#" + dtTime2 + "#";
             DataTable dtCount = new DataTable();
             dtCount = sqlHelperACE.GetDataTableQuery(strSql);
@@ -205,21 +204,21 @@ namespace CusMarke.Search
             {
                 p.PageNumber = 100;
                 this.cmbJump.Items.Clear();
-                num = Convert.ToInt32(dtCount.Rows[0][0]);
+                count = Convert.ToInt32(dtCount.Rows[0][0]);
                 // Ceiling division: 250 records give 2 full pages plus 1, so 3 pages; 200 records
                 // give exactly 2. The jump list then holds "1" to "3", and stays empty for zero
                 // records.
-                int num2 = num / p.PageNumber;
-                if ((num % p.PageNumber) != 0)
+                int zongpage = count / p.PageNumber;
+                if ((count % p.PageNumber) != 0)
                 {
-                    num2++;
+                    zongpage++;
                 }
-                for (int i = 1; i <= num2; i++)
+                for (int i = 1; i <= zongpage; i++)
                 {
                     this.cmbJump.Items.Add(i.ToString());
                 }
             }
-            return num;
+            return count;
         }
         #endregion
        
@@ -281,19 +280,19 @@ namespace CusMarke.Search
 
         private void but_tiaozhuang_Click(object sender, EventArgs e)
         {
-            int num2 = 1;
+            int pageIndex = 1;
             if (cmbJump.SelectedIndex > 0)
             {
-                num2 = Convert.ToInt32(cmbJump.SelectedItem); 
+                pageIndex = Convert.ToInt32(cmbJump.SelectedItem); 
             }            
-            if (num2 > p.AllPage)
+            if (pageIndex > p.AllPage)
             {
-                num2 = p.AllPage;
-                p.PageIndex = num2 - 1;
+                pageIndex = p.AllPage;
+                p.PageIndex = pageIndex - 1;
             }
             else
             {
-                p.PageIndex = num2 - 1;
+                p.PageIndex = pageIndex - 1;
             }
             DyPage();
             this.lalCurve.Text = p.AllPage.ToString();
@@ -306,18 +305,17 @@ namespace CusMarke.Search
             {
                 return;
             }
-            int num2 = 0;
             // Jump items are 1-based page-number strings, so the page index is that number minus
             // one.
-            num2 = Convert.ToInt32(cmbJump.SelectedItem);
-            if (num2 > p.AllPage)
+            int pageIndex = Convert.ToInt32(cmbJump.SelectedItem);
+            if (pageIndex > p.AllPage)
             {
-                num2 = p.AllPage;
-                p.PageIndex = num2 - 1;
+                pageIndex = p.AllPage;
+                p.PageIndex = pageIndex - 1;
             }
             else
             {
-                p.PageIndex = num2 - 1;
+                p.PageIndex = pageIndex - 1;
             }
             DyPage();
             this.lalCurve.Text = p.AllPage.ToString();
