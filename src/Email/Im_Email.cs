@@ -54,7 +54,6 @@ namespace CusMarke.Email
             int rowCount = dt.Rows.Count;
             for (int i = 0; i < rowCount; i++)
             {
-                string strID = dt.Rows[i][0].ToString();
                 lv = new ListViewItem();
                 // The item Name holds the row ID. The flag handlers find rows with Items[name] and
                 // build their SQL from it.
@@ -184,7 +183,6 @@ namespace CusMarke.Email
                     // is default and every row shows 否.
                     string sql = "UPDATE [tb_Email] SET EDefault=0 where  EDefault=1";
                     sqlHelperACE.ExecuteNonQuery(sql);
-                    int iCont = listView1.Items.Count;
                     for (int i = 0; i < listView1.Items.Count; i++)
                     {
                         listView1.Items[i].SubItems[3].Text = "否";
@@ -236,7 +234,7 @@ namespace CusMarke.Email
         {
             
             string sql = "";
-            bool boo = false;
+            bool failed = false;
             if (listView1.CheckedItems.Count > 0)
             {
                 int iCnt = listView1.CheckedItems.Count;
@@ -249,7 +247,7 @@ namespace CusMarke.Email
 
                     if (sqlHelperACE.ExecuteNonQuery(sql) <= 0)
                     {
-                        boo = true;
+                        failed = true;
                     }
                     else
                     {
@@ -257,7 +255,7 @@ namespace CusMarke.Email
                     }
                 }
 
-                if (!boo)
+                if (!failed)
                 {
                     MessageBox.Show("设置勾选随机标记成功！");
                 }
@@ -283,7 +281,7 @@ namespace CusMarke.Email
         private void 取消勾选随机标记ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string sql = "";
-            bool boo = false;
+            bool failed = false;
             if (listView1.CheckedItems.Count > 0)
             {
                 // Same per-row rule as setting the flag: each success clears that row's cell, and
@@ -295,7 +293,7 @@ namespace CusMarke.Email
 
                     if (sqlHelperACE.ExecuteNonQuery(sql) <= 0)
                     {
-                        boo = true;
+                        failed = true;
                     }
                     else
                     {
@@ -303,7 +301,7 @@ namespace CusMarke.Email
                     }
                 }
 
-                if (!boo)
+                if (!failed)
                 {
                     MessageBox.Show("设置勾选随机标记成功！");
                 }
