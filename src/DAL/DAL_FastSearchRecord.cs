@@ -19,10 +19,10 @@ namespace CusMarke.DAL
             string keyword = (obj.Keyword ?? "").Replace("'", "''");
             // A keyword is added only once: if a row with the same keyword exists, the method
             // returns false and inserts nothing.
-            string insertSql = "SELECT count(*) FROM [tb_FastSearchRecord] WHERE Keyword='" + keyword + "'";
+            string sql = "SELECT count(*) FROM [tb_FastSearchRecord] WHERE Keyword='" + keyword + "'";
 
             DataTable dt1 = new DataTable();
-            dt1 = sqlHelperACE.GetDataTableQuery(insertSql);
+            dt1 = sqlHelperACE.GetDataTableQuery(sql);
             if (dt1.Rows.Count > 0)
             {
                 if (Convert.ToInt32(dt1.Rows[0][0]) > 0)
@@ -32,9 +32,9 @@ namespace CusMarke.DAL
             }
             // The stored time is the current local time in the current culture's format, not
             // obj.dtTime.
-            insertSql = "INSERT INTO [tb_FastSearchRecord] ([dtTime],[Keyword] ,[SousuoCount]) VALUES ('" + DateTime.Now + "','" + keyword + "' ," + obj.SousuoCount + ")";
+            sql = "INSERT INTO [tb_FastSearchRecord] ([dtTime],[Keyword] ,[SousuoCount]) VALUES ('" + DateTime.Now + "','" + keyword + "' ," + obj.SousuoCount + ")";
 
-            if (sqlHelperACE.ExecuteNonQuery(insertSql) > 0)
+            if (sqlHelperACE.ExecuteNonQuery(sql) > 0)
             {
                 return true;
             }
@@ -49,12 +49,12 @@ namespace CusMarke.DAL
         ///</summary>
         public static DataTable Getdatatable(DateTime dt1, DateTime dt2)
         {
-            string insertSql;
+            string sql;
 
             // Both bounds are exclusive, so rows stamped exactly at dt1 or dt2 are not returned.
-            insertSql = "SELECT [ID] ,[dtTime],[Keyword] ,[SousuoCount] FROM [tb_FastSearchRecord] WHERE [dtTime]  >#" + dt1 + "# and [dtTime]  <#" + dt2 + "#";
+            sql = "SELECT [ID] ,[dtTime],[Keyword] ,[SousuoCount] FROM [tb_FastSearchRecord] WHERE [dtTime]  >#" + dt1 + "# and [dtTime]  <#" + dt2 + "#";
 
-            return sqlHelperACE.GetDataTableQuery(insertSql);
+            return sqlHelperACE.GetDataTableQuery(sql);
         }
 
 
@@ -64,8 +64,8 @@ namespace CusMarke.DAL
         public static int Del(int ID)
         {
             // Returns the number of rows deleted, or 0 if no row has this ID.
-            string insertSql = "DELETE FROM [tb_FastSearchRecord] WHERE [ID]=" + ID;
-            return sqlHelperACE.ExecuteNonQuery(insertSql);
+            string sql = "DELETE FROM [tb_FastSearchRecord] WHERE [ID]=" + ID;
+            return sqlHelperACE.ExecuteNonQuery(sql);
         }
 
     }
