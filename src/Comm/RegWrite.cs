@@ -18,7 +18,7 @@ namespace CusMarke.Comm
         LocalMachine,
         User,
         CurrentConfig,
-        DynDa,
+        DynData,
         PerformanceData,
     }
 
