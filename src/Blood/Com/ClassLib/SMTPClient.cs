@@ -29,9 +29,8 @@ namespace Blood.Com.ClassLib
 		{
 			NetworkStream ns=this.GetStream();
 			
-			byte[] ByteCommand=new byte[1024];
 			// Encoded as UTF-8, the charset the message declares. The caller must add the trailing CRLF.
-			ByteCommand=Encoding.UTF8.GetBytes(Command);
+			byte[] ByteCommand=Encoding.UTF8.GetBytes(Command);
 			ns.Write(ByteCommand,0,ByteCommand.Length);
 			
 		}
@@ -249,14 +248,7 @@ namespace Blood.Com.ClassLib
 				Command+="\tcharset=\"utf-8\"";
 				Command+="\r\n";
 				
-				if(Html)
-				{
-					Command+="Content-Transfer-Encoding: 8bit";
-				}
-				else
-				{
-					Command+="Content-Transfer-Encoding: 8bit";
-				}
+				Command+="Content-Transfer-Encoding: 8bit";
 				Command+="\r\n";
 				Command+="Content-Base: \""+Base+"\"";
 				Command+="\r\n\r\n";
