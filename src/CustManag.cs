@@ -448,7 +448,7 @@ namespace CusMarke
 
             //筛选全部
             string strSql = string.Empty;
-            string DateNow;
+            string dtd;
            
 
             ListView1.Items.Clear();
@@ -531,10 +531,10 @@ namespace CusMarke
                 lvSubItem = new ListViewItem.ListViewSubItem();//初始化SubItem对象     
 
 
-                DateNow = m_dt.Rows[i][6].ToString();
+                dtd = m_dt.Rows[i][6].ToString();
 
 
-                if (DateNow != "" && DateNow != null)
+                if (dtd != "" && dtd != null)
                 {
                     lvSubItem.Text = DateTime.Parse(m_dt.Rows[i][6].ToString()).ToString("yyyy-MM-dd");
                 }
